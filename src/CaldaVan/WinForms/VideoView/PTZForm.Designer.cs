@@ -482,7 +482,7 @@ namespace CaldaVan.WinForms.VideoView
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.Black;
-			this.BackgroundImage = global::CaldaVan.WinForms.VideoView.Properties.Resources.ptz_pad;
+			this.BackgroundImage = global::CaldaVan.WinForms.VideoView.Resources.ptz_pad;
 			this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.ClientSize = new System.Drawing.Size(376, 241);
 			this.Controls.Add(this.presetCombo);

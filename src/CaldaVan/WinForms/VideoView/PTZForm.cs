@@ -55,7 +55,7 @@ namespace CaldaVan.WinForms.VideoView
 				title += " - " + VideoControl.View.NameProperty.GetValue(VideoControl.CameraInfo, null);
 			Text = title;
 
-			BackgroundImage = (enabled ? Properties.Resources.ptz_pad : Properties.Resources.ptz_pad_offline);
+			BackgroundImage = (enabled ? Resources.ptz_pad : Resources.ptz_pad_offline);
 			BackColor = (enabled ? System.Drawing.Color.Black : System.Drawing.Color.LightGray);
 
 			stopButton.Enabled =

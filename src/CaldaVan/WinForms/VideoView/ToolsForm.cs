@@ -34,6 +34,7 @@ namespace CaldaVan.WinForms.VideoView {
       // makes construction fail.
       RecordImage = Image.FromStream(imageAssembly.GetManifestResourceStream("CaldaVan.WinForms.VideoView.Images.record_24.png"));
       StopRecordImage = Image.FromStream(imageAssembly.GetManifestResourceStream("CaldaVan.WinForms.VideoView.Images.record_disabled_24.png"));
+      toolTip.Active = !Control.View.ToolTipsDisabled;
       // OnCameraChanged hides the live button; EnableControls then sets its final visibility.
       OnCameraChanged();
       RecordingChanged();
@@ -300,8 +301,8 @@ namespace CaldaVan.WinForms.VideoView {
       ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
       object camera = menuItem.Tag;
       // Picking the current camera is not a switch, and switching also requires IsCameraProperty
-      // to exist and be true.
-      if (Control.View.IsAvailableCameraType(camera) && Control.CameraInfo != camera) {
+      // to exist and be true. A preset may share the camera type, so it is ruled out first.
+      if (Control.View.IsAvailableCameraType(camera) && Control.CameraInfo != camera && !Control.View.IsPreset(camera)) {
         if (Control.View.IsCameraProperty != null && (bool)Control.View.IsCameraProperty.GetValue(camera)) {
           Control.CameraInfo = menuItem.Tag;
           Invalidate();
@@ -741,7 +742,7 @@ namespace CaldaVan.WinForms.VideoView {
       this.settingsButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
       this.settingsButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
       this.settingsButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-      this.settingsButton.Image = global::CaldaVan.WinForms.VideoView.Properties.Resources.settings_24;
+      this.settingsButton.Image = global::CaldaVan.WinForms.VideoView.Resources.settings_24;
       this.settingsButton.Location = new System.Drawing.Point(2, 2);
       this.settingsButton.Margin = new System.Windows.Forms.Padding(0);
       this.settingsButton.Name = "settingsButton";

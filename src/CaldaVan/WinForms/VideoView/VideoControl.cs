@@ -128,7 +128,8 @@ namespace CaldaVan.WinForms.VideoView
 		{
 			get
 			{
-				return Connected && View.IsAvailableCameraType(CameraInfo) && View.PlaybackEnabledProperty != null
+				// DisablePlayback on the view overrides the camera's own flag.
+				return Connected && !View.DisablePlayback && View.IsAvailableCameraType(CameraInfo) && View.PlaybackEnabledProperty != null
 					&& (bool)View.PlaybackEnabledProperty.GetValue(CameraInfo, null);
 			}
 		}
@@ -182,6 +183,8 @@ namespace CaldaVan.WinForms.VideoView
                 // Live and Disconnect above act on the old camera, so the field is replaced only
                 // after them.
                 _cameraInfo = newCameraInfo;
+                if (Tools != null)
+                    Tools.OnCameraChanged();
                 if (CameraInfo != null && CameraInfo != NoCamera)
                 {
                     // Look through CustomProperties for Driver
