@@ -578,6 +578,8 @@ namespace CaldaVan.WinForms.VideoView
                 FullScreenForm = new Form();
                 FullScreenForm.WindowState = FormWindowState.Normal;
                 FullScreenForm.FormBorderStyle = FormBorderStyle.None;
+                // Without a manual start position the form's Bounds location is not kept on Show.
+                FullScreenForm.StartPosition = FormStartPosition.Manual;
                 FullScreenForm.Bounds = Screen.PrimaryScreen.Bounds;
 
                 // Moves this same instance into a borderless form the size of the primary screen,
