@@ -215,7 +215,10 @@ namespace CaldaVan.WinForms.VideoView
                 {
                     if (control.Tools != null)
                     {
+                        // Cleared as VideoControl does, so hovering the tile opens a new toolbar.
                         control.Tools.Close();
+                        control.Tools = null;
+                        control.Hover = false;
                     }
                 }
             }
