@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 
 namespace CaldaVan.WinForms.VideoView.Tests
@@ -6,7 +7,7 @@ namespace CaldaVan.WinForms.VideoView.Tests
     public class LayoutTests
     {
         [Fact]
-        public void EveryLayoutGivesItsTilesAndResizingRelaysThem()
+        public void LayoutsGiveTheirTilesFromSetLayoutAndTheSettingsMenuAndResizingRelaysThem()
         {
             using (var host = new TestHost())
             {
@@ -25,6 +26,14 @@ namespace CaldaVan.WinForms.VideoView.Tests
 
                 host.Form.ClientSize = new Size(200, 100);
                 Assert.Equal(new Rectangle(0, 0, 150, 75), host.Tile(0).Bounds);
+
+                var tools = host.Hover(host.Tile(0));
+                TestHost.Click(tools, "settingsButton");
+                ((ContextMenuStrip)TestHost.Field(host.View, "settingsMenuStrip")).Items["oneMenuItem"].PerformClick();
+                Assert.Single(host.View.Controls);
+                Assert.Equal(host.View.Size, host.Tile(0).Size);
+                Assert.True(tools.IsDisposed);
+                Assert.NotNull(host.Hover(host.Tile(0)));
             }
         }
     }
