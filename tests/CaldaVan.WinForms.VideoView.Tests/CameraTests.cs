@@ -83,8 +83,10 @@ namespace CaldaVan.WinForms.VideoView.Tests
                 host.View.DisablePTZ = true;
                 host.View.DisablePlayback = true;
                 host.View.DisableCameraChange = true;
+                host.View.ToolTipsDisabled = true;
                 host.Hover(back);
                 var tools = host.Hover(yard);
+                Assert.False(((ToolTip)TestHost.Field(tools, "toolTip")).Active);
                 Assert.False(TestHost.Find<Button>(tools, "ptzButton").Visible);
                 Assert.False(TestHost.Find<Button>(tools, "playButton").Visible);
                 Assert.False(TestHost.Find<Button>(tools, "cameraButton").Visible);
