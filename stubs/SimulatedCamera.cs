@@ -198,8 +198,9 @@ namespace Stubs
         public override void Snapshot()
         {
             Directory.CreateDirectory(Folder);
-            var path = Path.Combine(Folder, FileName(PlaybackCurrentTime) + ".png");
-            SavePicture(path, PlaybackCurrentTime);
+            var time = PlaybackCurrentTime;
+            var path = Path.Combine(Folder, FileName(time) + ".png");
+            SavePicture(path, time);
             Logger.Write("SimulatedCamera: snapshot saved to " + path);
         }
 
@@ -365,19 +366,27 @@ namespace Stubs
         }
 
         /// <summary>
+        /// A colour of the scene brightened or darkened by the iris.
+        /// </summary>
+        private Color Lit(int red, int green, int blue)
+        {
+            var light = (int)(Iris * 8);
+            return Color.FromArgb(Limit(red + light, 0, 255), Limit(green + light, 0, 255), Limit(blue + light, 0, 255));
+        }
+
+        /// <summary>
         /// Draws the scene as the camera sees it at the given time: houses on a horizon, moved by
         /// pan and tilt, scaled by zoom, blurred by focus, lit by iris, with the camera's text.
         /// </summary>
         private void Draw(Graphics graphics, Size size, DateTime time)
         {
-            var light = (int)(Iris * 8);
-            graphics.Clear(Color.FromArgb(Limit(60 + light, 0, 255), Limit(90 + light, 0, 255), Limit(140 + light, 0, 255)));
+            graphics.Clear(Lit(60, 90, 140));
             var scale = (float)(Zoom * size.Width / 640.0);
             var centreX = size.Width / 2f;
             var horizon = size.Height / 2f + (float)(Tilt * 4 * scale);
-            using (var ground = new SolidBrush(Color.FromArgb(Limit(50 + light, 0, 255), Limit(90 + light, 0, 255), Limit(40 + light, 0, 255))))
+            using (var ground = new SolidBrush(Lit(50, 90, 40)))
                 graphics.FillRectangle(ground, 0, horizon, size.Width, Math.Max(0, size.Height - horizon));
-            using (var house = new SolidBrush(Color.FromArgb(Limit(150 + light, 0, 255), Limit(110 + light, 0, 255), Limit(80 + light, 0, 255))))
+            using (var house = new SolidBrush(Lit(150, 110, 80)))
             using (var blur = new SolidBrush(Color.FromArgb(90, house.Color)))
             {
                 for (var i = -3; i <= 3; i++)

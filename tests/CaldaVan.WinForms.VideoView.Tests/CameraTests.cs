@@ -141,27 +141,21 @@ namespace CaldaVan.WinForms.VideoView.Tests
             using (var host = new TestHost())
             {
                 var tile = host.Tile(0);
-                SettingsItem(host, tile).PerformClick();
+                host.SettingsItem(tile, "fullScreenMenuItem").PerformClick();
                 var fullScreen = host.View.FindForm();
                 Assert.NotSame(host.Form, fullScreen);
                 Assert.Equal(FormBorderStyle.None, fullScreen.FormBorderStyle);
                 Assert.Equal(Screen.PrimaryScreen.Bounds, fullScreen.Bounds);
 
-                var exit = SettingsItem(host, tile);
+                var exit = host.SettingsItem(tile, "fullScreenMenuItem");
                 Assert.Equal("Exit Full Screen", exit.Text);
                 exit.PerformClick();
                 Assert.Same(host.Form, host.View.Parent);
 
-                SettingsItem(host, tile).PerformClick();
+                host.SettingsItem(tile, "fullScreenMenuItem").PerformClick();
                 tile.OnKeyUp(tile, new KeyEventArgs(Keys.Escape));
                 Assert.Same(host.Form, host.View.Parent);
             }
-        }
-
-        private static ToolStripItem SettingsItem(TestHost host, VideoControl tile)
-        {
-            TestHost.Click(host.Hover(tile), "settingsButton");
-            return ((ContextMenuStrip)TestHost.Field(host.View, "settingsMenuStrip")).Items["fullScreenMenuItem"];
         }
 
         [Fact]

@@ -1,5 +1,4 @@
 using System.Drawing;
-using System.Windows.Forms;
 using Xunit;
 
 namespace CaldaVan.WinForms.VideoView.Tests
@@ -28,8 +27,7 @@ namespace CaldaVan.WinForms.VideoView.Tests
                 Assert.Equal(new Rectangle(0, 0, 150, 75), host.Tile(0).Bounds);
 
                 var tools = host.Hover(host.Tile(0));
-                TestHost.Click(tools, "settingsButton");
-                ((ContextMenuStrip)TestHost.Field(host.View, "settingsMenuStrip")).Items["oneMenuItem"].PerformClick();
+                host.SettingsItem(host.Tile(0), "oneMenuItem").PerformClick();
                 Assert.Single(host.View.Controls);
                 Assert.Equal(host.View.Size, host.Tile(0).Size);
                 Assert.True(tools.IsDisposed);

@@ -99,6 +99,15 @@ namespace CaldaVan.WinForms.VideoView.Tests
         }
 
         /// <summary>
+        /// Opens the settings menu from the tile's toolbar and gives its item of that name.
+        /// </summary>
+        public ToolStripItem SettingsItem(VideoControl tile, string name)
+        {
+            Click(Hover(tile), "settingsButton");
+            return ((ContextMenuStrip)Field(View, "settingsMenuStrip")).Items[name];
+        }
+
+        /// <summary>
         /// Picks a camera or preset in the tile's camera menu, following the menu texts.
         /// </summary>
         public VideoControl Pick(int index, params string[] path)
