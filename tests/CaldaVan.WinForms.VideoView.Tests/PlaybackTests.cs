@@ -97,6 +97,41 @@ namespace CaldaVan.WinForms.VideoView.Tests
         }
 
         [Fact]
+        public void SeeksWithoutPlaybackDoNothing()
+        {
+            using (var host = new TestHost())
+            {
+                var click = new MouseEventArgs(MouseButtons.Left, 1, 100, 10, 0);
+                var empty = host.Tile(1);
+                TestHost.Raise(TestHost.Find<Panel>(host.Hover(empty), "timelinePanel"), "OnMouseDown", click);
+                Assert.False(empty.PlaybackMode);
+
+                var back = host.Pick(0, "Lobby", "Back");
+                var lines = host.Logger.Lines.Count;
+                TestHost.Raise(TestHost.Find<Panel>(back.Tools, "timelinePanel"), "OnMouseDown", click);
+                Assert.False(back.PlaybackMode);
+                Assert.Equal(lines, host.Logger.Lines.Count);
+
+                var yard = host.Pick(2, "Yard");
+                yard.VideoAlarms = new List<VideoAlarm> { Alarm(VideoAlarmType.Fall, DateTime.Now.AddHours(-1), 60) };
+                TestHost.Click(yard.Tools, "alarmsButton");
+                var form = Application.OpenForms.OfType<AlarmsForm>().Single();
+                try
+                {
+                    host.Pick(2, "Disconnect", "This Camera");
+                    var list = TestHost.Find<ListView>(form, "alarmsListView");
+                    list.Items[0].Selected = true;
+                    TestHost.Raise(list, "OnDoubleClick", EventArgs.Empty);
+                    Assert.False(yard.PlaybackMode);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
+        }
+
+        [Fact]
         public void CalendarCancelChangesNothing()
         {
             using (var host = new TestHost())

@@ -32,7 +32,8 @@ namespace CaldaVan.WinForms.VideoView
 
         private void OnAlarmDoubleClick(object sender, EventArgs e)
         {
-            if (alarmsListView.SelectedItems.Count == 0)
+            // Only a tile that can play back seeks, as its toolbar shows seek buttons only then.
+            if (alarmsListView.SelectedItems.Count == 0 || !VideoControl.PlaybackEnabled)
                 return;
 
             var alarm = (VideoAlarm)alarmsListView.SelectedItems[0].Tag;

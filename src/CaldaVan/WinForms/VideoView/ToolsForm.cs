@@ -434,7 +434,7 @@ namespace CaldaVan.WinForms.VideoView {
     }
 
     void OnTimelineMouseDown(object sender, MouseEventArgs e) {
-      if (!Control.View.DisableConfigChange) {
+      if (!Control.View.DisableConfigChange && Control.PlaybackEnabled) {
         // Click x maps to a time truncated to whole seconds: x 100 at 28.125 s per pixel is 2812
         // s, 46 min 52 s after the ruler start.
         Control.PlaybackTime = Control.RulerStartTime().AddSeconds((int)(e.X * SecondsPerPixel()));
