@@ -50,7 +50,7 @@ namespace CaldaVan.WinForms.VideoView.Tests
         }
 
         [Fact]
-        public void OnlyALeftReleaseStopsAndASecondClickKeepsThePad()
+        public void OnlyTheLeftButtonStartsAndStopsAndASecondClickKeepsThePad()
         {
             using (var host = new TestHost())
             {
@@ -59,6 +59,12 @@ namespace CaldaVan.WinForms.VideoView.Tests
                 var pad = OpenPad(tile);
                 Assert.Same(pad, OpenPad(tile));
                 TestHost.WaitFor(() => tile.IsPTZConnected);
+
+                var up = TestHost.Find<Button>(pad, "upButton");
+                TestHost.Raise(up, "OnMouseDown", TestHost.Mouse(MouseButtons.Right));
+                TestHost.Raise(up, "OnMouseUp", TestHost.Mouse(MouseButtons.Right));
+                TestHost.Pump(300);
+                Assert.Equal(0, camera.Tilt);
 
                 var right = TestHost.Find<Button>(pad, "rightButton");
                 TestHost.Raise(right, "OnMouseDown", TestHost.Mouse(MouseButtons.Left));

@@ -91,46 +91,54 @@ namespace CaldaVan.WinForms.VideoView
 		/// <summary>
 		/// Each press handler starts its command with true, and the release handler wired to the
 		/// same button sends the same command with false to end it. Swapping either one leaves the
-		/// camera moving.
+		/// camera moving. Both act on the left button alone, so no press goes without its release.
 		/// </summary>
 		private void OnPTZNW(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.UpLeft, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.UpLeft, true);
 		}
 
 		private void OnPTZN(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.Up, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.Up, true);
 		}
 
 		private void OnPTZNE(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.UpRight, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.UpRight, true);
 		}
 
 		private void OnPTZW(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.Left, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.Left, true);
 		}
 
 		private void OnPTZE(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.Right, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.Right, true);
 		}
 
 		private void OnPTZSW(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.DownLeft, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.DownLeft, true);
 		}
 
 		private void OnPTZS(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.Down, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.Down, true);
 		}
 
 		private void OnPTZSE(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.DownRight, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.DownRight, true);
 		}
 
 		/// <summary>
@@ -138,7 +146,8 @@ namespace CaldaVan.WinForms.VideoView
 		/// </summary>
 		private void OnHome(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.Home, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.Home, true);
 		}
 
 		/// <summary>
@@ -146,72 +155,86 @@ namespace CaldaVan.WinForms.VideoView
 		/// </summary>
 		private void OnPTZSpeedUp(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.SpeedUp, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.SpeedUp, true);
 		}
 
 		private void OnPTZSpeedDown(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.SpeedDown, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.SpeedDown, true);
 		}
 
 		private void OnZoomIn(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.ZoomIn, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.ZoomIn, true);
 		}
 
 		private void OnZoomOut(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.ZoomOut, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.ZoomOut, true);
 		}
 
 		private void OnZoomSpeedUp(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.ZoomSpeedUp, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.ZoomSpeedUp, true);
 		}
 
 		private void OnZoomSpeedDown(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.ZoomSpeedDown, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.ZoomSpeedDown, true);
 		}
 
 		private void OnFocusNear(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.FocusNear, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.FocusNear, true);
 		}
 
 		private void OnFocusFar(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.FocusFar, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.FocusFar, true);
 		}
 
 		private void OnFocusSpeedUp(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.FocusSpeedUp, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.FocusSpeedUp, true);
 		}
 
 		private void OnFocusSpeedDown(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.FocusSpeedDown, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.FocusSpeedDown, true);
 		}
 
 		private void OnIrisOpen(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.IrisOpen, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.IrisOpen, true);
 		}
 
 		private void OnIrisClose(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.IrisClose, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.IrisClose, true);
 		}
 
 		private void OnIrisSpeedUp(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.IrisSpeedUp, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.IrisSpeedUp, true);
 		}
 
 		private void OnIrisSpeedDown(Object sender, MouseEventArgs e)
 		{
-			VideoControl.PTZ(PTZCommands.IrisSpeedDown, true);
+			if (e.Button == MouseButtons.Left)
+				VideoControl.PTZ(PTZCommands.IrisSpeedDown, true);
 		}
 
 		private void OnPTZNWUp(Object sender, MouseEventArgs e)
