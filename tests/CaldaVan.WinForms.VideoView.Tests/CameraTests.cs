@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using CaldaVan.CommonUtil;
+using Stubs;
 using Xunit;
 
 namespace CaldaVan.WinForms.VideoView.Tests
@@ -19,6 +21,47 @@ namespace CaldaVan.WinForms.VideoView.Tests
                 Assert.True(tile.Connected);
                 Assert.Contains(TestHost.Driver(tile).VideoViewerWinForms, tile.Controls.Cast<Control>());
                 Assert.Equal("Front", TestHost.Find<Button>(tile.Tools, "cameraButton").Text);
+            }
+        }
+
+        [Fact]
+        public void ADriverChangeMakesTheNewDriverAndADriverThatFailsLeavesTheTileUsable()
+        {
+            using (var host = new TestHost())
+            {
+                var other = TestHost.Camera("Other", true, false);
+                other.Properties[0].Value = "SecondCamera";
+                var failing = TestHost.Camera("Failing", true, false);
+                failing.Properties[0].Value = "FailingCamera";
+                host.View.AvailableCameras.Add(other);
+                host.View.AvailableCameras.Add(failing);
+
+                var tile = host.Pick(0, "Lobby", "Front");
+                host.Pick(0, "Other");
+                Assert.IsType<SecondCamera>(TestHost.Driver(tile));
+                Assert.True(tile.Connected);
+
+                var empty = host.Pick(1, "Failing");
+                Assert.False(empty.PlaybackEnabled);
+                host.Pick(1, "Lobby", "Front");
+                Assert.Same(host.Front, empty.CameraInfo);
+                Assert.True(empty.Connected);
+            }
+        }
+
+        [Fact]
+        public void TheCameraMenuListsACameraTypeWithoutChildren()
+        {
+            using (var host = new TestHost())
+            {
+                host.View.SetAvailableCameraType(typeof(PlainCamera));
+                host.View.AvailableCameras.Clear();
+                host.View.AvailableCameras.Add(new PlainCamera { Name = "Plain" });
+
+                var tools = host.Hover(host.Tile(0));
+                TestHost.Click(tools, "cameraButton");
+                var items = ((ContextMenuStrip)TestHost.Field(tools, "cameraMenu")).Items;
+                Assert.Contains(items.Cast<ToolStripItem>(), item => item.Text == "Plain");
             }
         }
 
@@ -168,6 +211,12 @@ namespace CaldaVan.WinForms.VideoView.Tests
 
                 var camera = TestHost.Driver(tile);
                 Assert.Equal(new[] { 10.0, 20.0, 2.0 }, new[] { camera.Pan, camera.Tilt, camera.Zoom });
+
+                using (var view = new VideoView(host.Logger))
+                {
+                    view.SetPresetType(typeof(CameraInfo));
+                    Assert.Equal("10,20,2", view.PresetAddress(host.Yard.Children[0]));
+                }
             }
         }
 
@@ -200,16 +249,44 @@ namespace CaldaVan.WinForms.VideoView.Tests
             {
                 var errors = new List<string>();
                 host.View.Exception += (sender, e) => errors.Add(e.Message);
+                host.Pick(0, "Lobby", "Front");
                 var tile = host.Pick(0, "Yard");
 
                 host.Pick(0, "Yard", "Broken");
                 Assert.Contains("north", errors.Single());
 
+                host.Logger.Lines.Clear();
                 TestHost.Driver(tile).DropConnection();
                 Assert.False(tile.Connected);
                 Assert.Equal("Connection lost", tile.VideoStatusText);
                 TestHost.WaitFor(() => tile.Connected && tile.VideoStatusText == "Connected to Yard");
+                TestHost.Pump(200);
+                Assert.Single(host.Logger.Lines, "SimulatedCamera: connected to Yard");
             }
         }
+    }
+
+    /// <summary>
+    /// A second driver type, and one whose creation fails as a missing device's would.
+    /// </summary>
+    public class SecondCamera : SimulatedCamera
+    {
+        public SecondCamera(LoggerBase logger) : base(logger) { }
+    }
+
+    public class FailingCamera : SimulatedCamera
+    {
+        public FailingCamera(LoggerBase logger) : base(logger)
+        {
+            throw new InvalidOperationException("no device");
+        }
+    }
+
+    /// <summary>
+    /// A camera type with a name alone: no children, no flags.
+    /// </summary>
+    public class PlainCamera
+    {
+        public string Name { get; set; }
     }
 }

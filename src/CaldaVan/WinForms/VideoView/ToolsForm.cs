@@ -233,7 +233,7 @@ namespace CaldaVan.WinForms.VideoView {
     public void AddMenuItems(ToolStripMenuItem menuItem, object camera) {
       if (Control.View.IsAvailableCameraType(menuItem.Tag)) {
         if (Control.View.IsCameraProperty == null || (bool)Control.View.IsCameraProperty.GetValue(menuItem.Tag)) {
-          if (Control.View.ChildrenProperty.GetValue(camera, null) is System.Collections.IEnumerable children) {
+          if (Control.View.ChildrenProperty != null && Control.View.ChildrenProperty.GetValue(camera, null) is System.Collections.IEnumerable children) {
             foreach (object childCamera in children) {
               if (Control.View.IsPreset(childCamera)) {
                 var cameraMenuItem = CreateCameraMenuItem(childCamera);

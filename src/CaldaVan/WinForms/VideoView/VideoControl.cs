@@ -110,9 +110,9 @@ namespace CaldaVan.WinForms.VideoView
 			{
 				if (CameraInfo != null && CameraInfo != NoCamera && View.IsAvailableCameraType(CameraInfo) && CameraDriver != null)
 					return CameraDriver.IsConnected;
-				// With a camera set but no driver, or a camera type that is not available, this
-				// reports true, so ChangeCameras still runs Disconnect.
-				return CameraInfo != NoCamera && CameraInfo != null;
+				// With a driver but a camera type that is not available, this reports true, so
+				// ChangeCameras still runs Disconnect. Without a driver nothing is connected.
+				return CameraInfo != NoCamera && CameraInfo != null && CameraDriver != null;
 			}
 		}
 
@@ -193,7 +193,10 @@ namespace CaldaVan.WinForms.VideoView
                     {
                         // Destroy/Create driver on driver change
                         if (CameraDriver != null && !CameraDriver.GetType().ToString().Contains(driverName))
+                        {
                             CameraDriver.Dispose();
+                            CameraDriver = null;
+                        }
                         if (CameraDriver == null)
                         {
                             CameraDriver = ISCameraBase.CreateDriver(driverName, View.Logger);
@@ -213,7 +216,8 @@ namespace CaldaVan.WinForms.VideoView
             }
             catch (Exception e)
             {
-                CameraDriver.Message = e.Message + "\n\nPlease check your connection parameters.";
+                if (CameraDriver != null)
+                    CameraDriver.Message = e.Message + "\n\nPlease check your connection parameters.";
                 Console.WriteLine("CameraChanged exception, " + e.ToString());
             }
             finally
@@ -364,6 +368,11 @@ namespace CaldaVan.WinForms.VideoView
 					CameraDriver.VideoViewerWinForms.MouseLeave -= OnMouseLeave;
 					Controls.Remove(CameraDriver.VideoViewerWinForms);
 				}
+				// The driver events Connect subscribed go too, so they do not pile up over reconnects.
+				CameraDriver.VideoStatus -= VideoStatus;
+				CameraDriver.VideoSetupInfo -= VideoSetupInfo;
+				CameraDriver.Streaming -= Streaming;
+				CameraDriver.ConnectionLost -= ConnectionLost;
 				CameraDriver.Disconnect();
 				if (Tools != null)
 					Tools.ConnectedChanged();

@@ -55,9 +55,9 @@ namespace CaldaVan.WinForms.VideoView
         public void SetPresetType(Type type)
         {
             PresetType = type;
-            PresetChildrenProperty = AvailableCameraType.GetProperty("Children");
-            IsPresetProperty = AvailableCameraType.GetProperty("IsPreset");
-            PresetAddressProperty = AvailableCameraType.GetProperty("Address");
+            PresetChildrenProperty = PresetType.GetProperty("Children");
+            IsPresetProperty = PresetType.GetProperty("IsPreset");
+            PresetAddressProperty = PresetType.GetProperty("Address");
         }
 
         /// <summary>
