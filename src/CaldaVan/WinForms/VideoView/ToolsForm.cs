@@ -266,6 +266,9 @@ namespace CaldaVan.WinForms.VideoView {
     /// entry is listed.
     /// </summary>
     public void OnCameraCombo() {
+      if (cameraMenu != null) {
+        cameraMenu.Dispose();
+      }
       cameraMenu = new ContextMenuStrip();
       if (Control.CameraInfo != Control.NoCamera) {
         if (Control.Connected) {
@@ -397,6 +400,7 @@ namespace CaldaVan.WinForms.VideoView {
         Control.OnPlaybackTimeChanged();
         UpdatePlayback(true);
       }
+      dlg.Dispose();
     }
 
     void OnAlarms(object sender, EventArgs e) {

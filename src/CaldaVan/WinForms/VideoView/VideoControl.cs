@@ -252,7 +252,7 @@ namespace CaldaVan.WinForms.VideoView
             if (Tools != null)
                Tools.ConnectedChanged();
          }
-         return true;
+         return View.IsAvailableCameraType(CameraInfo) && CameraDriver != null && CameraDriver.IsConnected;
       }
 
       delegate void ReconnectDelegate();
@@ -525,7 +525,7 @@ namespace CaldaVan.WinForms.VideoView
 		private void OnPaint(object sender, PaintEventArgs e)
 		{
 			// Draw Background
-			e.Graphics.FillRectangle(new SolidBrush(Color.Black), ClientRectangle);
+			e.Graphics.FillRectangle(Brushes.Black, ClientRectangle);
 
 			// Draw Border and info
 			if (this.LastActive)

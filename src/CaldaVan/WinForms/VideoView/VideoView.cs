@@ -201,6 +201,7 @@ namespace CaldaVan.WinForms.VideoView
                     var control = Controls[Controls.Count - 1] as VideoControl;
                     CloseVideoControl(control);
                     Controls.Remove(control);
+                    control.Dispose();
                 }
 
                 while (Controls.Count < currentControls)
