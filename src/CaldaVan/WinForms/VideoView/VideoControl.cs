@@ -630,10 +630,10 @@ namespace CaldaVan.WinForms.VideoView
 				case Keys.Up:
 				case Keys.Right:
 				case Keys.Down:
-				case Keys.LButton | Keys.MButton | Keys.Space | Keys.Shift:
-				case Keys.RButton | Keys.MButton | Keys.Space | Keys.Shift:
-				case Keys.LButton | Keys.RButton | Keys.MButton | Keys.Space | Keys.Shift:
-				case Keys.Back | Keys.Space | Keys.Shift:
+				case Keys.Left | Keys.Shift:
+				case Keys.Up | Keys.Shift:
+				case Keys.Right | Keys.Shift:
+				case Keys.Down | Keys.Shift:
 					return true;
 				default:
 					return base.IsInputKey(keyData);

@@ -550,7 +550,7 @@ namespace CaldaVan.WinForms.VideoView
                 case Keys.Left | Keys.Shift:
                 case Keys.Up | Keys.Shift:
                 case Keys.Right | Keys.Shift:
-                case Keys.Back | Keys.Space | Keys.Shift:
+                case Keys.Down | Keys.Shift:
                     return true;
                 default:
                     return base.IsInputKey(keyData);
