@@ -34,7 +34,7 @@ namespace CaldaVan.WinForms.VideoView.Tests
                 TestHost.Pump(300);
                 Assert.Equal(tilt, camera.Tilt);
 
-                TestHost.Raise(TestHost.Find<Button>(pad, "stopButton"), "OnMouseDown", TestHost.Mouse(MouseButtons.Left));
+                TestHost.Raise(TestHost.Find<Button>(pad, "homeButton"), "OnMouseDown", TestHost.Mouse(MouseButtons.Left));
                 Assert.Equal(0, camera.Tilt);
 
                 pad.Close();

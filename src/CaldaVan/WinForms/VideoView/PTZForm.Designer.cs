@@ -4,11 +4,11 @@ namespace CaldaVan.WinForms.VideoView
 	{
 		private System.ComponentModel.IContainer components = null;
 
-		private System.Windows.Forms.Button upLeftbutton;
+		private System.Windows.Forms.Button upLeftButton;
 		private System.Windows.Forms.Button upButton;
 		private System.Windows.Forms.Button upRightButton;
 		private System.Windows.Forms.Button rightButton;
-		private System.Windows.Forms.Button stopButton;
+		private System.Windows.Forms.Button homeButton;
 		private System.Windows.Forms.Button leftButton;
 		private System.Windows.Forms.Button downButton;
 		private System.Windows.Forms.Button downLeftButton;
@@ -18,7 +18,7 @@ namespace CaldaVan.WinForms.VideoView
 		private System.Windows.Forms.Button focusNearButton;
 		private System.Windows.Forms.Button irisCloseButton;
 		private System.Windows.Forms.Button irisOpenButton;
-		private System.Windows.Forms.Button ptzSpeedDecreasebutton;
+		private System.Windows.Forms.Button ptzSpeedDecreaseButton;
 		private System.Windows.Forms.Button ptzSpeedIncreaseButton;
 		private System.Windows.Forms.Button zoomSpeedDecreaseButton;
 		private System.Windows.Forms.Button zoomSpeedIncreaseButton;
@@ -26,7 +26,7 @@ namespace CaldaVan.WinForms.VideoView
 		private System.Windows.Forms.Button focusSpeedIncreaseButton;
 		private System.Windows.Forms.Button irisSpeedDecreaseButton;
 		private System.Windows.Forms.Button irisSpeedIncreaseButton;
-		private System.Windows.Forms.Button downRghtButton;
+		private System.Windows.Forms.Button downRightButton;
 		private System.Windows.Forms.Button hidePresetLabel;
 		private System.Windows.Forms.ComboBox presetCombo;
 
@@ -40,7 +40,7 @@ namespace CaldaVan.WinForms.VideoView
 			this.focusNearButton = new System.Windows.Forms.Button();
 			this.irisCloseButton = new System.Windows.Forms.Button();
 			this.irisOpenButton = new System.Windows.Forms.Button();
-			this.ptzSpeedDecreasebutton = new System.Windows.Forms.Button();
+			this.ptzSpeedDecreaseButton = new System.Windows.Forms.Button();
 			this.ptzSpeedIncreaseButton = new System.Windows.Forms.Button();
 			this.zoomSpeedDecreaseButton = new System.Windows.Forms.Button();
 			this.zoomSpeedIncreaseButton = new System.Windows.Forms.Button();
@@ -51,12 +51,12 @@ namespace CaldaVan.WinForms.VideoView
 			this.downButton = new System.Windows.Forms.Button();
 			this.downLeftButton = new System.Windows.Forms.Button();
 			this.rightButton = new System.Windows.Forms.Button();
-			this.stopButton = new System.Windows.Forms.Button();
+			this.homeButton = new System.Windows.Forms.Button();
 			this.leftButton = new System.Windows.Forms.Button();
 			this.upRightButton = new System.Windows.Forms.Button();
 			this.upButton = new System.Windows.Forms.Button();
-			this.upLeftbutton = new System.Windows.Forms.Button();
-			this.downRghtButton = new System.Windows.Forms.Button();
+			this.upLeftButton = new System.Windows.Forms.Button();
+			this.downRightButton = new System.Windows.Forms.Button();
 			this.hidePresetLabel = new System.Windows.Forms.Button();
 			this.presetCombo = new System.Windows.Forms.ComboBox();
 			this.SuspendLayout();
@@ -164,22 +164,22 @@ namespace CaldaVan.WinForms.VideoView
 			this.irisOpenButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnIrisOpen);
 			this.irisOpenButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnIrisOpenUp);
 			// 
-			// ptzSpeedDecreasebutton
+			// ptzSpeedDecreaseButton
 			// 
-			this.ptzSpeedDecreasebutton.BackColor = System.Drawing.Color.Transparent;
-			this.ptzSpeedDecreasebutton.FlatAppearance.BorderSize = 0;
-			this.ptzSpeedDecreasebutton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.ptzSpeedDecreasebutton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.ptzSpeedDecreasebutton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.ptzSpeedDecreasebutton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.ptzSpeedDecreasebutton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ptzSpeedDecreasebutton.Location = new System.Drawing.Point(68, 159);
-			this.ptzSpeedDecreasebutton.Name = "ptzSpeedDecreasebutton";
-			this.ptzSpeedDecreasebutton.Size = new System.Drawing.Size(16, 16);
-			this.ptzSpeedDecreasebutton.TabIndex = 16;
-			this.ptzSpeedDecreasebutton.UseVisualStyleBackColor = false;
-			this.ptzSpeedDecreasebutton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZSpeedDown);
-			this.ptzSpeedDecreasebutton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZSpeedDownUp);
+			this.ptzSpeedDecreaseButton.BackColor = System.Drawing.Color.Transparent;
+			this.ptzSpeedDecreaseButton.FlatAppearance.BorderSize = 0;
+			this.ptzSpeedDecreaseButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.ptzSpeedDecreaseButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.ptzSpeedDecreaseButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.ptzSpeedDecreaseButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.ptzSpeedDecreaseButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.ptzSpeedDecreaseButton.Location = new System.Drawing.Point(68, 159);
+			this.ptzSpeedDecreaseButton.Name = "ptzSpeedDecreaseButton";
+			this.ptzSpeedDecreaseButton.Size = new System.Drawing.Size(16, 16);
+			this.ptzSpeedDecreaseButton.TabIndex = 16;
+			this.ptzSpeedDecreaseButton.UseVisualStyleBackColor = false;
+			this.ptzSpeedDecreaseButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZSpeedDown);
+			this.ptzSpeedDecreaseButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZSpeedDownUp);
 			// 
 			// ptzSpeedIncreaseButton
 			// 
@@ -351,22 +351,22 @@ namespace CaldaVan.WinForms.VideoView
 			this.rightButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZE);
 			this.rightButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZEUp);
 			// 
-			// stopButton
+			// homeButton
 			// 
-			this.stopButton.BackColor = System.Drawing.Color.Transparent;
-			this.stopButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.stopButton.FlatAppearance.BorderSize = 0;
-			this.stopButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.stopButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.stopButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.stopButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.stopButton.Location = new System.Drawing.Point(83, 89);
-			this.stopButton.Name = "stopButton";
-			this.stopButton.Size = new System.Drawing.Size(37, 36);
-			this.stopButton.TabIndex = 4;
-			this.stopButton.UseVisualStyleBackColor = false;
-			this.stopButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnHome);
-			this.stopButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnStopUp);
+			this.homeButton.BackColor = System.Drawing.Color.Transparent;
+			this.homeButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.homeButton.FlatAppearance.BorderSize = 0;
+			this.homeButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.homeButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.homeButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.homeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.homeButton.Location = new System.Drawing.Point(83, 89);
+			this.homeButton.Name = "homeButton";
+			this.homeButton.Size = new System.Drawing.Size(37, 36);
+			this.homeButton.TabIndex = 4;
+			this.homeButton.UseVisualStyleBackColor = false;
+			this.homeButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnHome);
+			this.homeButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnHomeUp);
 			// 
 			// leftButton
 			// 
@@ -419,39 +419,39 @@ namespace CaldaVan.WinForms.VideoView
 			this.upButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZN);
 			this.upButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZNUp);
 			// 
-			// upLeftbutton
+			// upLeftButton
 			// 
-			this.upLeftbutton.BackColor = System.Drawing.Color.Transparent;
-			this.upLeftbutton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.upLeftbutton.FlatAppearance.BorderSize = 0;
-			this.upLeftbutton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.upLeftbutton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.upLeftbutton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.upLeftbutton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.upLeftbutton.Location = new System.Drawing.Point(67, 70);
-			this.upLeftbutton.Name = "upLeftbutton";
-			this.upLeftbutton.Size = new System.Drawing.Size(24, 25);
-			this.upLeftbutton.TabIndex = 0;
-			this.upLeftbutton.UseVisualStyleBackColor = false;
-			this.upLeftbutton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZNW);
-			this.upLeftbutton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZNWUp);
+			this.upLeftButton.BackColor = System.Drawing.Color.Transparent;
+			this.upLeftButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.upLeftButton.FlatAppearance.BorderSize = 0;
+			this.upLeftButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.upLeftButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.upLeftButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.upLeftButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.upLeftButton.Location = new System.Drawing.Point(67, 70);
+			this.upLeftButton.Name = "upLeftButton";
+			this.upLeftButton.Size = new System.Drawing.Size(24, 25);
+			this.upLeftButton.TabIndex = 0;
+			this.upLeftButton.UseVisualStyleBackColor = false;
+			this.upLeftButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZNW);
+			this.upLeftButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZNWUp);
 			// 
-			// downRghtButton
+			// downRightButton
 			// 
-			this.downRghtButton.BackColor = System.Drawing.Color.Transparent;
-			this.downRghtButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.downRghtButton.FlatAppearance.BorderSize = 0;
-			this.downRghtButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-			this.downRghtButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-			this.downRghtButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-			this.downRghtButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.downRghtButton.Location = new System.Drawing.Point(113, 119);
-			this.downRghtButton.Name = "downRghtButton";
-			this.downRghtButton.Size = new System.Drawing.Size(24, 25);
-			this.downRghtButton.TabIndex = 8;
-			this.downRghtButton.UseVisualStyleBackColor = false;
-			this.downRghtButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZSE);
-			this.downRghtButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZSEUp);
+			this.downRightButton.BackColor = System.Drawing.Color.Transparent;
+			this.downRightButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+			this.downRightButton.FlatAppearance.BorderSize = 0;
+			this.downRightButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+			this.downRightButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+			this.downRightButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+			this.downRightButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.downRightButton.Location = new System.Drawing.Point(113, 119);
+			this.downRightButton.Name = "downRightButton";
+			this.downRightButton.Size = new System.Drawing.Size(24, 25);
+			this.downRightButton.TabIndex = 8;
+			this.downRightButton.UseVisualStyleBackColor = false;
+			this.downRightButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnPTZSE);
+			this.downRightButton.MouseUp += new System.Windows.Forms.MouseEventHandler(this.OnPTZSEUp);
 			// 
 			// hidePresetLabel
 			// 
@@ -493,7 +493,7 @@ namespace CaldaVan.WinForms.VideoView
 			this.Controls.Add(this.focusSpeedIncreaseButton);
 			this.Controls.Add(this.zoomSpeedDecreaseButton);
 			this.Controls.Add(this.zoomSpeedIncreaseButton);
-			this.Controls.Add(this.ptzSpeedDecreasebutton);
+			this.Controls.Add(this.ptzSpeedDecreaseButton);
 			this.Controls.Add(this.ptzSpeedIncreaseButton);
 			this.Controls.Add(this.irisCloseButton);
 			this.Controls.Add(this.irisOpenButton);
@@ -501,15 +501,15 @@ namespace CaldaVan.WinForms.VideoView
 			this.Controls.Add(this.focusNearButton);
 			this.Controls.Add(this.zoomOutButton);
 			this.Controls.Add(this.zoomInButton);
-			this.Controls.Add(this.downRghtButton);
+			this.Controls.Add(this.downRightButton);
 			this.Controls.Add(this.downButton);
 			this.Controls.Add(this.downLeftButton);
 			this.Controls.Add(this.rightButton);
-			this.Controls.Add(this.stopButton);
+			this.Controls.Add(this.homeButton);
 			this.Controls.Add(this.leftButton);
 			this.Controls.Add(this.upRightButton);
 			this.Controls.Add(this.upButton);
-			this.Controls.Add(this.upLeftbutton);
+			this.Controls.Add(this.upLeftButton);
 			this.DoubleBuffered = true;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.MaximizeBox = false;

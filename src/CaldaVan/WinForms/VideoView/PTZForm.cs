@@ -58,14 +58,14 @@ namespace CaldaVan.WinForms.VideoView
 			BackgroundImage = (enabled ? Resources.ptz_pad : Resources.ptz_pad_offline);
 			BackColor = (enabled ? System.Drawing.Color.Black : System.Drawing.Color.LightGray);
 
-			stopButton.Enabled =
+			homeButton.Enabled =
 			zoomInButton.Enabled =
 			zoomOutButton.Enabled =
 			focusFarButton.Enabled =
 			focusNearButton.Enabled =
 			irisCloseButton.Enabled =
 			irisOpenButton.Enabled =
-			ptzSpeedDecreasebutton.Enabled =
+			ptzSpeedDecreaseButton.Enabled =
 			ptzSpeedIncreaseButton.Enabled =
 			zoomSpeedDecreaseButton.Enabled =
 			zoomSpeedIncreaseButton.Enabled =
@@ -73,14 +73,14 @@ namespace CaldaVan.WinForms.VideoView
 			focusSpeedIncreaseButton.Enabled =
 			irisSpeedDecreaseButton.Enabled =
 			irisSpeedIncreaseButton.Enabled =
-			downRghtButton.Enabled =
+			downRightButton.Enabled =
 			downButton.Enabled =
 			downLeftButton.Enabled =
 			rightButton.Enabled =
 			leftButton.Enabled =
 			upRightButton.Enabled =
 			upButton.Enabled =
-			upLeftbutton.Enabled = enabled;
+			upLeftButton.Enabled = enabled;
 
 			// The preset area stays covered whether or not the link is ready.
 			hidePresetLabel.Visible = true;
@@ -142,7 +142,7 @@ namespace CaldaVan.WinForms.VideoView
 		}
 
 		/// <summary>
-		/// The centre button sends Home on press and Home with false on release through OnStopUp.
+		/// The centre button sends Home on press and Home with false on release through OnHomeUp.
 		/// </summary>
 		private void OnHome(Object sender, MouseEventArgs e)
 		{
@@ -303,7 +303,7 @@ namespace CaldaVan.WinForms.VideoView
 			VideoControl.PTZ(PTZCommands.DownRight, false);
 		}
 
-		private void OnStopUp(Object sender, MouseEventArgs e)
+		private void OnHomeUp(Object sender, MouseEventArgs e)
 		{
 			if (e.Button != MouseButtons.Left)
 				return;
