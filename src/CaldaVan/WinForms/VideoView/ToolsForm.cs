@@ -124,10 +124,10 @@ namespace CaldaVan.WinForms.VideoView {
               if (curTime.Minute == 0) {
                 // Hour in 24-hour form without padding, e.g. "9:00" or "14:00".
                 string text = curTime.Hour.ToString() + ":00";
-                using (SolidBrush whiteBrush = new SolidBrush(Color.LightGray)) {
+                using (SolidBrush labelBrush = new SolidBrush(Color.LightGray)) {
                   // Fully qualified because the Control property hides the Windows Forms type name
                   // inside this class.
-                  e.Graphics.DrawString(text, System.Windows.Forms.Control.DefaultFont, whiteBrush, new PointF(i + 4, 3));
+                  e.Graphics.DrawString(text, System.Windows.Forms.Control.DefaultFont, labelBrush, new PointF(i + 4, 3));
                 }
                 // Ticks sit 2 px right of their pixel. Hours run full height, quarter hours from y
                 // 25 and other five-minute marks from y 35, so short ticks only cross the lower
@@ -144,8 +144,8 @@ namespace CaldaVan.WinForms.VideoView {
 
             // Indicator
             if (Control.PlaybackMode && prevTime < Control.PlaybackTime && curTime >= Control.PlaybackTime) {
-              using (Pen pen2 = new Pen(Color.Yellow)) {
-                e.Graphics.DrawLine(pen2, new Point(i + 2, 0), new Point(i + 2, timelinePanel.Height - 1));
+              using (Pen indicatorPen = new Pen(Color.Yellow)) {
+                e.Graphics.DrawLine(indicatorPen, new Point(i + 2, 0), new Point(i + 2, timelinePanel.Height - 1));
               }
             }
 
@@ -416,7 +416,6 @@ namespace CaldaVan.WinForms.VideoView {
       // control's top-left if either coordinate turns negative.
       if (Control.PTZForm == null) {
         Screen screen = Screen.FromControl(Control.FindForm());
-        Rectangle workingArea = screen.WorkingArea;
         Control.PTZForm = new PTZForm(Control);
         int left = Control.ClientRectangle.Right;
         int top = Control.ClientRectangle.Top;
@@ -465,9 +464,8 @@ namespace CaldaVan.WinForms.VideoView {
       // The drop-down area is the rightmost 14 px, 1 px in from the edge; on the 151 px designer
       // button it starts at x 136 and the arrow centers at x 143.
       var dropDownRect = new Rectangle(buttonRect.Right-14-1, margin, 14, buttonRect.Height-margin*2);
-      var innerBorder = margin;
-      var contentRect = new Rectangle(innerBorder, innerBorder, buttonRect.Width-dropDownRect.Width-innerBorder, buttonRect.Height-innerBorder*2);
-      var middle = new Point(Convert.ToInt32(dropDownRect.Left + dropDownRect.Width/2), Convert.ToInt32(dropDownRect.Top + dropDownRect.Height/2));
+      var contentRect = new Rectangle(margin, margin, buttonRect.Width-dropDownRect.Width-margin, buttonRect.Height-margin*2);
+      var middle = new Point(dropDownRect.Left + dropDownRect.Width/2, dropDownRect.Top + dropDownRect.Height/2);
       middle.X += dropDownRect.Width%2;
       var arrow = new[] { new Point(middle.X-2, middle.Y-1), new Point(middle.X+3, middle.Y-1), new Point(middle.X, middle.Y+2)};
       g.FillPolygon(System.Drawing.SystemBrushes.ControlText, arrow);
